@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class UVani : MonoBehaviour {
+public int uvAnimationTileX, uvAnimationTileY, TilingX, TilingY, iteration, curIter;
+public float framesPerSecond, startTime;
+public bool randIndex;
 
 public UVani () {
 	uvAnimationTileX = 24;
@@ -39,7 +42,7 @@ public virtual void SetOffset(int index)
 			index = uvAnimationTileX * uvAnimationTileY-1;
 		else if (index >= uvAnimationTileX * uvAnimationTileY)
 		{
-			curIter += 1;
+			curIter = index / (uvAnimationTileX * uvAnimationTileY);
 			if (curIter >= iteration)
 				index = uvAnimationTileX * uvAnimationTileY-1;
 			else
