@@ -17,8 +17,7 @@ public UVani () {
 public virtual void Start () {
 	if (framesPerSecond == 0)
 	{
-		var frmindex = Random.Range(1,uvAnimationTileX*uvAnimationTileY);
-		SetOffset(frmindex);
+		SetOffset(Random.Range(1,uvAnimationTileX*uvAnimationTileY));
 	}
 	else SetOffset(0);
 }
