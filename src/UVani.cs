@@ -60,6 +60,4 @@ public virtual void SetOffset(int index)
 	renderer.material.SetTextureScale ("_MainTex", size);
 }
 
-public virtual void Main () {}
-
 }
