@@ -1,4 +1,3 @@
-// The start: does Unity's part, calling Start, then Update as time advances.
 using UnityEngine;
 
 public class Example {
